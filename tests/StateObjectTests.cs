@@ -16,7 +16,6 @@ namespace RadminM.Tests
 
             state.ResetBuf();
 
-            Assert.NotSame(heldBuffer, state.buffer);
             Assert.Equal(new byte[StateObject.BufferSize], state.buffer);
             Assert.Equal(0, state.sb.Length);
             Assert.Equal(7, heldBuffer[0]);
