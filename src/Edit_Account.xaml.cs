@@ -34,14 +34,14 @@ namespace RadminM
         /// True selects Full access, false View only; the setter keeps the two radio buttons in
         /// step.
         /// </summary>
-        private bool b = true;
-        public bool B
+        private bool permis = true;
+        public bool Permis
         {
-            get { return b; }
+            get { return permis; }
             set
             {
-                b = value;
-                if (b)
+                permis = value;
+                if (permis)
                 {
                     ch1_1.IsChecked = true;
                     ch1_2.IsChecked = false;

@@ -52,7 +52,7 @@ namespace RadminM
                 form2.Owner = this;
                 form2.Login = us[list1.SelectedIndex].Login;
                 form2.Pass = us[list1.SelectedIndex].Pass;
-                form2.B = us[list1.SelectedIndex].Permis;
+                form2.Permis = us[list1.SelectedIndex].Permis;
                 form2.new_cl = list1.SelectedIndex;
                 form2.ShowDialog();
                 list1.Items.Refresh();
